@@ -1,0 +1,6 @@
+using DevExpress.ExpressApp;
+
+namespace ExceptionHandingTester.Module {
+    public sealed class ExceptionHandingTesterModule : ModuleBase {
+    }
+}

@@ -1,0 +1,9 @@
+using DevExpress.ExpressApp.Model;
+
+namespace Xpand.Persistent.Base.General.Model
+{
+    public interface IModelApplicationListViews
+    {
+        IModelList<IModelListView> ListViews { get; }
+    }
+}

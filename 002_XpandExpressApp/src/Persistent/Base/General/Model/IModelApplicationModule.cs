@@ -1,0 +1,7 @@
+namespace Xpand.Persistent.Base.General.Model
+{
+    public interface IModelApplicationModule
+    {
+        IModelModules ModulesList { get; }
+    }
+}

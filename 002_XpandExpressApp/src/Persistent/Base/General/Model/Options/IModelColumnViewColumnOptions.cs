@@ -1,0 +1,8 @@
+using Xpand.Persistent.Base.ModelAdapter;
+
+namespace Xpand.Persistent.Base.General.Model.Options
+{
+    public interface IModelColumnViewColumnOptions : IModelNodeEnabled
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+namespace DevExpress.ExpressApp.Model.Core {
+    public class ModelDetailView : ModelNode, IModelView {
+        public ModelDetailView(ModelNodeInfo nodeInfo, string nodeId) : base(nodeInfo, nodeId) {
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+namespace DevExpress.ExpressApp.Model {
+    public interface IModelView : IModelNode {
+    }
+}

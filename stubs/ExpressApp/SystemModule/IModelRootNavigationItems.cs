@@ -1,0 +1,7 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.SystemModule {
+    public interface IModelRootNavigationItems : IModelNode {
+    }
+}

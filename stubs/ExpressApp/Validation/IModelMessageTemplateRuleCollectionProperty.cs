@@ -1,0 +1,7 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+namespace DevExpress.ExpressApp.Validation {
+    public interface IModelMessageTemplateRuleCollectionProperty {
+        string MessageTemplateTargetDoesNotSatisfyCollectionCriteria { get; }
+        string MessageTemplateCollectionValidationMessageSuffix { get; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+using DevExpress.ExpressApp.Model;
+
+namespace DevExpress.ExpressApp.Validation {
+    public interface IModelMessageTemplateRuleRegularExpression : IModelNode {
+        string MessageTemplateMustMatchPattern { get; }
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+using DevExpress.ExpressApp.Model;
+using DevExpress.Persistent.Validation;
+
+namespace DevExpress.ExpressApp.Validation {
+    public interface IModelRuleRegularExpression : IModelNode, IRuleBaseProperties {
+    }
+}

@@ -1,0 +1,12 @@
+// Stands in for the DevExpress application framework (the host), which no registry serves.
+using DevExpress.Persistent.Validation;
+
+namespace DevExpress.ExpressApp.Validation {
+    public static class RuleCollectionPropertyPropertiesLogic {
+        /// <summary>
+        /// The host's hook before a rule's target collection changes; the stand-in has nothing to update.
+        /// </summary>
+        public static void BeforeSet_TargetCollectionPropertyName(IRuleBaseProperties rule, string targetCollectionPropertyName) {
+        }
+    }
+}
